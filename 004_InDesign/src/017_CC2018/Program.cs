@@ -1,0 +1,15 @@
+using System;
+using System.Windows.Forms;
+
+namespace CC2018
+{
+    internal static class Program
+    {
+        [STAThread]
+        static void Main(string[] args)
+        {
+            Application.EnableVisualStyles();
+            Application.Run(new Form1());
+        }
+    }
+}

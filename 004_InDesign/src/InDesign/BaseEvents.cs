@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+
+namespace InDesign {
+    public abstract class TextBoxEvents
+  {
+    [MarshalAs(UnmanagedType.BStr)]
+    public const string idBeforePlace = "beforePlace";
+    [MarshalAs(UnmanagedType.BStr)]
+    public const string idAfterPlace = "afterPlace";
+  }
+}

@@ -1,0 +1,12 @@
+namespace InDesign
+{
+    using System.Runtime.InteropServices;
+
+    public abstract class SignatureFieldEvents
+    {
+        [MarshalAs(UnmanagedType.BStr)]
+        public const string idBeforePlace = "beforePlace";
+        [MarshalAs(UnmanagedType.BStr)]
+        public const string idAfterPlace = "afterPlace";
+    }
+}

@@ -1,0 +1,77 @@
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace InDesign {
+    [ComImport]
+    [Guid("D8496193-E4BA-4F7B-8B2F-99846DB9FFF0")]
+    [InterfaceType(2)]
+    public interface TextBoxes : IEnumerable
+    {
+        [DispId(-4)]
+        [TypeLibFunc((short) 65)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        IEnumerator GetEnumerator();
+
+        [DispId(1668183141)]
+        int Count
+        {
+            [DispId(1668183141)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+        }
+
+        [DispId(1668441452)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        TextBox Add([In, Optional, MarshalAs(UnmanagedType.Struct)] object Layer, [In, Optional, DefaultParameterValue(idLocationOptions.idUnknown)] idLocationOptions At, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Reference);
+
+        [DispId(0)]
+        object this [[In, MarshalAs(UnmanagedType.Struct)] object Index]
+        {
+            [DispId(0)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] get;
+        }
+
+        [DispId(1115244868)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object ItemByID([In] int Id);
+
+        [DispId(1918987879)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Objects ItemByRange([In, MarshalAs(UnmanagedType.Struct)] object From, [In, MarshalAs(UnmanagedType.Struct)] object To);
+
+        [DispId(1718186611)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        object FirstItem();
+
+        [DispId(1818325876)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object LastItem();
+
+        [DispId(1835623524)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object MiddleItem();
+
+        [DispId(1886545270)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object PreviousItem([In, MarshalAs(UnmanagedType.IDispatch)] object Obj);
+
+        [DispId(1852143732)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object NextItem([In, MarshalAs(UnmanagedType.IDispatch)] object Obj);
+
+        [DispId(1634629920)]
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        object AnyItem();
+    }
+}
