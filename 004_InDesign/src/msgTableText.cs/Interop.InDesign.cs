@@ -5,6 +5,7 @@ namespace InDesign
     using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using CustomMarshalers = System.Runtime.InteropServices.CustomMarshalers;
     using System.Security.Permissions;
 
     [Guid("3E54BBA1-27D3-477A-97BF-7433B3B28B8A"), InterfaceType(ComInterfaceType.InterfaceIsDual), ComImport]

@@ -282,6 +282,11 @@ namespace InDesign
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
 		void LoadConditions([In][MarshalAs(UnmanagedType.BStr)] string From, [Optional][In][MarshalAs(UnmanagedType.Struct)] object LoadConditionSets);
 
+		[DispId(1382967141)]
+		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		object Range([In][MarshalAs(UnmanagedType.Struct)] object Of, [In][MarshalAs(UnmanagedType.SafeArray)] Array StyleNames);
+
 		[DispId(1936026740)]
 		[MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig)]
 		void Select([In][MarshalAs(UnmanagedType.Struct)] object SelectableItems, [In] idSelectionOptions ExistingSelection = idSelectionOptions.idReplaceWith);

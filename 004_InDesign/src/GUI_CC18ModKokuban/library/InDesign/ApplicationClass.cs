@@ -211,5 +211,16 @@ namespace InDesign
         public virtual extern EventListener AddEventListener([In, MarshalAs(UnmanagedType.BStr)] string EventType, [In, MarshalAs(UnmanagedType.Struct)] object Handler, [In] bool Captures = false);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1699890508)]
         public virtual extern bool RemoveEventListener([In, MarshalAs(UnmanagedType.BStr)] string EventType, [In, MarshalAs(UnmanagedType.Struct)] object Handler, [In] bool Captures = false);
+        [DispId(1886808435)]
+        public virtual extern bool Visible { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1886808435)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1886808435)] [param: In] set; }
+        [DispId(1685021555)]
+        public virtual extern Documents Documents { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1685021555)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(1633907780)]
+        public virtual extern Document ActiveDocument { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1633907780)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(1399013746)]
+        public virtual extern ScriptArgs ScriptArgs { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1399013746)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(1868853091)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object Open([In, MarshalAs(UnmanagedType.Struct)] object From, [In, Optional, MarshalAs(UnmanagedType.Struct)] object OpenOption, [In] bool ShowingWindow);
     }
 }

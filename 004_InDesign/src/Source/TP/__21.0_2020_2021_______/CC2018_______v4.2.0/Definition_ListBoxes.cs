@@ -29,7 +29,7 @@ ListBox Add (
 [System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.Struct)]
 [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional]object Layer, 
 
-[System.Runtime.InteropServices.DefaultParameterValue ((int)InDesign.idLocationOptions.idUnknown)]
+[System.Runtime.InteropServices.DefaultParameterValue (InDesign.idLocationOptions.idUnknown)]
 [System.Runtime.InteropServices.In, System.Runtime.InteropServices.Optional]InDesign.idLocationOptions At, 
 
 [System.Runtime.InteropServices.MarshalAs (System.Runtime.InteropServices.UnmanagedType.Struct)]

@@ -18,6 +18,7 @@ using System.Runtime.InteropServices;
 // 参照不可能になります。COM からこのアセンブリ内の型にアクセスする場合は、
 // その型の ComVisible 属性を true に設定してください。
 [assembly: ComVisible(false)]
+[assembly: InternalsVisibleTo("CC2018.Tests")]
 
 // このプロジェクトが COM に公開される場合、次の GUID が typelib の ID になります
 [assembly: Guid("7a8d5ce3-67da-4740-8c2d-2accddd39347")]
