@@ -6,6 +6,7 @@ using System.IO;
 using System.Text.RegularExpressions;
 
 using ICSharpCode.SharpZipLib.Zip.Compression.Streams;
+using CC2018;
 
 namespace picPlace
 {

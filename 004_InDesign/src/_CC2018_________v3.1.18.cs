@@ -178,11 +178,15 @@ namespace InDesign {
 				get;
 			}
 			[DispId (0)]
+			[IndexerName ("Index")]
 			object this [[In, MarshalAs (UnmanagedType.Struct)] object Index] {
 				[MethodImpl (MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs (UnmanagedType.IDispatch)]
 				[DispId (0)]
 				get;
 			}
+			[DispId (1232364909)]
+			[MethodImpl (MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs (UnmanagedType.Interface)]
+			Story Item ([In, MarshalAs (UnmanagedType.Struct)] object Index);
 			[DispId (1115244868)]
 			[MethodImpl (MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs (UnmanagedType.IDispatch)]
 			object ItemByID ([In] int Id);

@@ -55,6 +55,35 @@ namespace InDesign
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface Cell
 	{
+		[DispId(0)]
+		string Name { [DispId(0)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		[DispId(1885434469)]
+		object Parent { [DispId(1885434469)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+
+		[DispId(1130720371)]
+		Cells Cells { [DispId(1130720371)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(1415801971)]
+		Columns Columns { [DispId(1415801971)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(1416787827)]
+		Rows Rows { [DispId(1416787827)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(1954051187)]
+		Texts Texts { [DispId(1954051187)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(1885434483)]
+		Paragraphs Paragraphs { [DispId(1885434483)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+		[DispId(1129541742)]
+		int ColumnSpan { [DispId(1129541742)] get; }
+
+		[DispId(1381199982)]
+		int RowSpan { [DispId(1381199982)] get; }
+
+		[DispId(1835364967)]
+		void Merge([In, MarshalAs(UnmanagedType.Interface)] Cell With);
 	}
 
 	[ComImport]
@@ -67,8 +96,34 @@ namespace InDesign
 	[ComImport]
 	[Guid("B35D5596-A9E2-54AE-B092-9A780DA4976B")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-	public interface Cells
+	public interface Cells : IEnumerable
 	{
+		[DispId(-4)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
+		new IEnumerator GetEnumerator();
+
+		[DispId(1668183141)]
+		int Count { [DispId(1668183141)] get; }
+
+		[DispId(0)]
+		[IndexerName("Index")]
+		object this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [DispId(0)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+
+		[DispId(1232364909)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Cell Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
+
+		[DispId(1718186611)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object FirstItem();
+
+		[DispId(1818325876)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object LastItem();
+
+		[DispId(1918987879)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Objects ItemByRange([In, MarshalAs(UnmanagedType.Struct)] object From, [In, MarshalAs(UnmanagedType.Struct)] object To);
 	}
 
 	[ComImport]
@@ -90,6 +145,8 @@ namespace InDesign
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface Column
 	{
+		[DispId(2003072872)]
+		object Width { [DispId(2003072872)] [return: MarshalAs(UnmanagedType.Struct)] get; [DispId(2003072872)] [param: In] set; }
 	}
 
 	[ComImport]
@@ -230,6 +287,8 @@ namespace InDesign
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface InsertionPoint
 	{
+		[DispId(1885434469)]
+		object Parent { [DispId(1885434469)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
 	}
 
 	[ComImport]
@@ -391,15 +450,59 @@ namespace InDesign
 	[ComImport]
 	[Guid("F1D1FCCE-74AD-5E75-8B58-C3837F3BBE1D")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-	public interface ParagraphStyles
+	public interface ParagraphStyles : IEnumerable
 	{
+		[DispId(-4)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
+		new IEnumerator GetEnumerator();
+
+		[DispId(1668183141)]
+		int Count { [DispId(1668183141)] get; }
+
+		[DispId(0)]
+		[IndexerName("Index")]
+		object this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [DispId(0)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+
+		[DispId(1718186611)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object FirstItem();
+
+		[DispId(1818325876)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object LastItem();
+
+		[DispId(1918987879)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Objects ItemByRange([In, MarshalAs(UnmanagedType.Struct)] object From, [In, MarshalAs(UnmanagedType.Struct)] object To);
 	}
 
 	[ComImport]
 	[Guid("9ED2B6EB-4A87-5C29-8311-5780B92D9506")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-	public interface Paragraphs
+	public interface Paragraphs : IEnumerable
 	{
+		[DispId(-4)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
+		new IEnumerator GetEnumerator();
+
+		[DispId(1668183141)]
+		int Count { [DispId(1668183141)] get; }
+
+		[DispId(1232364909)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Paragraph Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
+
+		[DispId(1718186611)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object FirstItem();
+
+		[DispId(1818325876)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		object LastItem();
+
+		[DispId(1918987879)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		Objects ItemByRange([In, MarshalAs(UnmanagedType.Struct)] object From, [In, MarshalAs(UnmanagedType.Struct)] object To);
 	}
 
 	[ComImport]
@@ -493,6 +596,8 @@ namespace InDesign
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface Story
 	{
+		[DispId(1415736435)]
+		Tables Tables { [DispId(1415736435)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 	}
 
 	[ComImport]
@@ -528,6 +633,14 @@ namespace InDesign
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface Text
 	{
+		[DispId(1885564532)]
+		object Contents { [DispId(1885564532)] [return: MarshalAs(UnmanagedType.Struct)] get; [DispId(1885564532)] [param: In] set; }
+
+		[DispId(1885434469)]
+		object Parent { [DispId(1885434469)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+
+		[DispId(1482780787)]
+		void ApplyParagraphStyle([In, MarshalAs(UnmanagedType.Struct)] object Using, [In] bool ClearingOverrides = true);
 	}
 
 	[ComImport]
@@ -584,6 +697,15 @@ namespace InDesign
 		object Content { [DispId(1131312238)] [return: MarshalAs(UnmanagedType.Struct)] get; [DispId(1131312238)] [param: In, MarshalAs(UnmanagedType.Struct)] set; }
 	}
 
+
+	[ComImport]
+	[Guid("F573EC57-1EC0-54A7-A98A-10574F85D3F3")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface Paragraph
+	{
+		[DispId(1885564532)]
+		string Contents { [DispId(1885564532)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(1885564532)] [param: In] set; }
+	}
 }
 
 // ccInDesignAdviserusingInData の using InData; が指す名前空間

@@ -39,6 +39,9 @@ namespace InDesign
         [return: MarshalAs(UnmanagedType.Interface)]
         Table Add([In, Optional, DefaultParameterValue(idLocationOptions.idUnknown)] idLocationOptions To, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Reference);
         #endregion
+        [DispId(1232364909)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        Table Item([In, MarshalAs(UnmanagedType.Struct)] object Index);
         #region DISPID: 1115244868 - Returns the table with the specified unique identifier.
         /// <summary>
         /// <para>DISPID: 1115244868. Returns the table with the specified unique identifier.</para>
@@ -128,6 +131,7 @@ namespace InDesign
 
         #region Indexer - DISPID: 0
         [DispId(0)]
+        [IndexerName("Index")]
         object this[[MarshalAs(UnmanagedType.Struct), In] object Index]
         { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)][DispId(0)] get; }
         #endregion

@@ -4,6 +4,7 @@ using System.Collections;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
+using CC2018;
 namespace 表内テキスト差替
 {
   public class InddLib
@@ -268,6 +269,19 @@ namespace 表内テキスト差替
         MessageBox.Show("テキスト取得エラー");
       }
       Clipboard.SetDataObject(sb.ToString(), true);
+    }
+    #endregion
+    #region クリップボードのテキストを選択位置の新しい表へ
+    public static void createTableFromClipboard()
+    {
+      oINDD = InDesignLib.IDLib.getIdObj();
+      if (oINDD == null) return;
+      if (oINDD.Documents.Count < 1) return;
+      InDesign.Document oDoc = oINDD.ActiveDocument;
+      if (((InDesign.Objects)oDoc.Selection).Count < 1) return;
+      oSelItem = ((InDesign.Objects)oDoc.Selection).FirstItem();
+      TblData.getClipboardData('\t');
+      CreateTable(oDoc);
     }
     #endregion
     #region InDesignの表(テーブル)へのテキストの貼り付け

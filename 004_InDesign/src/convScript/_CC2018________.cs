@@ -22,7 +22,7 @@ public class LORSADEXMacro
 			 */
 			Console.WriteLine("");
 			Console.WriteLine("***** [CC2018]表テキスト差替._cs scripting started *****");
-			formMain fmMn = new formMain( new InDesign.Application());
+			formMain fmMn = new formMain( InDesignLib.IDLib.getIdObj());
 			fmMn.exec();
 			Console.WriteLine("***** [CC2018]表テキスト差替._cs scripting finished *****");
 		}

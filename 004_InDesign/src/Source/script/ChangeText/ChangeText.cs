@@ -63,8 +63,7 @@ namespace ChangeText {
 			string point1_output;
 
         //DocumentをIndesignに設定
-        InDesign.Application inDesignApp = System.Runtime.InteropServices.Marshal.
-				GetActiveObject("InDesign.Application") as InDesign.Application;
+        InDesign.Application inDesignApp = InDesignLib.IDLib.getIdObj();
 			if (inDesignApp.Documents.Count == 0)
 				return;
 		InDesign.Document activeDocument = inDesignApp.ActiveDocument;
