@@ -335,7 +335,7 @@ namespace IDLib
       try
       {
         var fV = (bool)oINDD.GetType().InvokeMember("Visible",
-          BindingFlags.SetProperty, null, oINDD, null);
+          BindingFlags.GetProperty, null, oINDD, null);
       }
       catch
       {
@@ -351,7 +351,7 @@ namespace IDLib
         if (isValidIDobj(oID) == true)
         {
           var fV = (bool)oID.GetType().InvokeMember("Visible",
-             BindingFlags.SetProperty, null, oID, null);
+             BindingFlags.GetProperty, null, oID, null);
           return oID;
         }
         else
@@ -412,7 +412,7 @@ namespace IDLib
       object rt = null;
       try
       {
-        Type oType = Type.GetTypeFromProgID(programID);
+        Type oType = Environment.GetEnvironmentVariable("INDESIGN_STANDIN") != null ? Type.GetType(Environment.GetEnvironmentVariable("INDESIGN_STANDIN")) : Type.GetTypeFromProgID(programID);
         rt = oType.InvokeMember(null, BindingFlags.CreateInstance, null, null, null);
       }
       catch
@@ -548,7 +548,7 @@ namespace IDLib
       try
       {
         rt = oObj.GetType().InvokeMember("FirstItem",
-        BindingFlags.InvokeMethod, null, oObj, opts1);
+        BindingFlags.InvokeMethod, null, oObj, null);
       }
       catch
       {
@@ -563,7 +563,7 @@ namespace IDLib
       try
       {
         rt = oObj.GetType().InvokeMember("LastItem",
-        BindingFlags.InvokeMethod, null, oObj, opts1);
+        BindingFlags.InvokeMethod, null, oObj, null);
       }
       catch
       {

@@ -24,7 +24,6 @@ namespace CC2018
             InitializeComponent();
             mainForm = this;
             pdfinfo.mainForm = this;
-            IDLib.ID.init();
             listViewItemSorter.ColumnModes = new ListViewItemComparer.ComparerMode[] {
                 ListViewItemComparer.ComparerMode.String, ListViewItemComparer.ComparerMode.String, ListViewItemComparer.ComparerMode.Integer };
             listView1.ListViewItemSorter = listViewItemSorter;

@@ -9,6 +9,7 @@ namespace CC2018
         static void Main(string[] args)
         {
             Application.EnableVisualStyles();
+            IDLib.ID.init();
             Application.Run(new Form1());
         }
     }

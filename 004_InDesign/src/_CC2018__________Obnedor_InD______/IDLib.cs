@@ -109,7 +109,7 @@ namespace InDesignLib
       InDesign.Application oIDSGN = null;
       try
       {
-        Type Id1 = Type.GetTypeFromProgID(programID);
+        Type Id1 = Environment.GetEnvironmentVariable("INDESIGN_STANDIN") != null ? Type.GetType(Environment.GetEnvironmentVariable("INDESIGN_STANDIN")) : Type.GetTypeFromProgID(programID);
         oIDSGN = (InDesign.Application)Activator.CreateInstance(Id1);
       }
       catch

@@ -625,7 +625,7 @@ namespace 表内テキスト差替
           InDesign.Table tb1 = (InDesign.Table)oCellSelect.Parent;
           for (int i1 = 0; i1 < oCellSelect.ColumnSpan; i1++)
           {
-            tWidth += (double)((InDesign.Column)tb1.Columns[wC1 + i1]).Width;
+            tWidth += (double)((InDesign.Column)tb1.Columns[wC1 + i1 + 1]).Width;
           }
         }
         ajsPow = (ajsPow < 1) ? 1 : ajsPow;
@@ -663,7 +663,7 @@ namespace 表内テキスト差替
 
         for (int i = 0; i < oCellSelect.ColumnSpan; i++)
         {
-          ((InDesign.Column)((InDesign.Table)oCellSelect.Parent).Columns[wC2]).Width = tWidth * dcolx[i];
+          ((InDesign.Column)((InDesign.Table)oCellSelect.Parent).Columns[wC2 + 1]).Width = tWidth * dcolx[i];
           wC2++;
         }
       }
