@@ -1,0 +1,65 @@
+using System;
+using System.IO;
+using IDLib;
+using Xunit;
+
+namespace CC2018.Tests
+{
+    public class InDesignConnectionTests
+    {
+        [Fact]
+        public void DocumentInfoGivesPageCountOfAnInDesignFile()
+        {
+            StandInDocument.Open("");
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".indd");
+            File.WriteAllText(file, "<Document><Page/><Page/><Page/></Document>");
+            Assert.Equal(3, ID.getDocumentInfo(file)[1]);
+            // 開いた文書は保存せずに閉じられる
+            Assert.Equal(1, ID.getCount(ID.getIdObj(), "Documents"));
+        }
+
+        [Fact]
+        public void LateBoundHelpersReachTheActiveDocument()
+        {
+            StandInDocument.Open("<Page/><Page><Rectangle label=\"a\"/></Page>");
+            object doc = ID.getIdDoc();
+            Assert.Equal("document", ID.getObjName(doc));
+            object pages = ID.getProp(doc, "Pages");
+            Assert.Equal(2, ID.getCount(pages));
+            object last = ID.getItemL(pages);
+            Assert.NotNull(last);
+            object rect = ID.getItemF(ID.getProp(last, "AllPageItems"));
+            Assert.Equal("Rectangle", ID.typeName(rect));
+            ID.setProp(rect, "Label", "b");
+            Assert.Equal("b", ID.getProp(ID.getItem(ID.getProp(ID.getItem(pages, 2), "AllPageItems"), 1), "Label"));
+            Assert.NotNull(ID.getIdLayoutWindow(doc, 1));
+            Assert.Equal(0, ID.getCount(ID.getIdSelectItems(doc)));
+            Assert.Null(ID.invokeMth(doc, "NoSuchMethod", 1, 2));
+        }
+
+        [Fact]
+        public void TypedConnectorGivesApplicationAndActiveDocument()
+        {
+            StandInDocument.Open("<Page/>");
+            InDesign.Application app = InDesignLib.IDLib.getIdObj();
+            Assert.True(app.Visible);
+            Assert.Equal(1, app.Documents.Count);
+            Assert.NotNull(InDesignLib.IDLib.getIdDoc());
+        }
+
+        [Fact]
+        public void NoInDesignGivesNull()
+        {
+            string standIn = Environment.GetEnvironmentVariable("INDESIGN_STANDIN");
+            Environment.SetEnvironmentVariable("INDESIGN_STANDIN", null);
+            try
+            {
+                Assert.Null(ID.getIdObj(130));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("INDESIGN_STANDIN", standIn);
+            }
+        }
+    }
+}
