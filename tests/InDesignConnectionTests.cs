@@ -21,7 +21,7 @@ namespace CC2018.Tests
         [Fact]
         public void LateBoundHelpersReachTheActiveDocument()
         {
-            StandInDocument.Open("<Page/><Page><Rectangle label=\"a\"/></Page>");
+            StandInDocument.Open("<Page/><Page><Rectangle label=\"a\"/></Page>" + StandInDocument.Table3x2 + "<Selection kind=\"Table\" table=\"1\"/>");
             object doc = ID.getIdDoc();
             Assert.Equal("document", ID.getObjName(doc));
             object pages = ID.getProp(doc, "Pages");
@@ -33,7 +33,8 @@ namespace CC2018.Tests
             ID.setProp(rect, "Label", "b");
             Assert.Equal("b", ID.getProp(ID.getItem(ID.getProp(ID.getItem(pages, 2), "AllPageItems"), 1), "Label"));
             Assert.NotNull(ID.getIdLayoutWindow(doc, 1));
-            Assert.Equal(0, ID.getCount(ID.getIdSelectItems(doc)));
+            Assert.Equal(1, ID.getCount(ID.getIdSelectItems(doc)));
+            Assert.Equal("Table", ID.typeName(ID.getIdSelectItem(doc)));
             Assert.Null(ID.invokeMth(doc, "NoSuchMethod", 1, 2));
         }
 
@@ -45,6 +46,24 @@ namespace CC2018.Tests
             Assert.True(app.Visible);
             Assert.Equal(1, app.Documents.Count);
             Assert.NotNull(InDesignLib.IDLib.getIdDoc());
+        }
+
+        [Fact]
+        public void InitReadsIdinfoWhenTheExeNameHasNoVersion()
+        {
+            // テストランナーの exe 名には [版] が無いので、exe の隣の idinfo.txt から版を読む
+            string file = System.Windows.Forms.Application.StartupPath + @"\idinfo.txt";
+            File.WriteAllText(file, "[InDesignVersion]\r\n%版番号\r\nCC2017=120\r\ndefault=130\r\n[InDesignProgramID]\r\ndefault=InDesign.Application.CC.2018\r\n");
+            try
+            {
+                ID.init();
+                Assert.Equal(130, ID.IDVersion);
+                Assert.Equal("CC-X", ID.IDVersionN);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
         }
 
         [Fact]

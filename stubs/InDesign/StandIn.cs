@@ -42,7 +42,7 @@ namespace InDesignStandIn
     /// プロキシの型。本体は呼ばれない: 呼び出しはすべてプロキシから Model.Call へ行く。
     /// </summary>
     [StandInProxy]
-    public class Application : ContextBoundObject
+    public class Application : SelectionItems
     {
         public object Visible { get { return null; } set { } }
         public object Documents { get { return null; } }
@@ -65,6 +65,13 @@ namespace InDesignStandIn
         public object Tables { get { return null; } }
         public object InnerColumnStrokeWeight { get { return null; } set { } }
         public object InnerRowStrokeWeight { get { return null; } set { } }
+    }
+
+    /// <summary>引数つきの Selection (ID.getIdSelectItem が InvokeMember で読む)。C# ではクラスごとに添字プロパティの名前は一つなので基底クラスに置く。</summary>
+    public class SelectionItems : ContextBoundObject
+    {
+        [System.Runtime.CompilerServices.IndexerName("Selection")]
+        public object this[object Index] { get { return null; } }
     }
 
     /// <summary>new Application() (Activator.CreateInstance) がアプリケーションのプロキシを返すようにする。</summary>
@@ -248,7 +255,7 @@ namespace InDesignStandIn
                 case "Document.ParagraphStyles": return Coll("ParagraphStyles", n.E.Elements("ParagraphStyle").Select(e => Child("ParagraphStyle", e, n)), n);
                 case "Document.Stories": return Coll("Stories", n.E.Elements("Story").Select(e => Child("Story", e, n)), n);
                 case "Document.LayoutWindows": return Coll("LayoutWindows", new object[] { new Node("LayoutWindow") { Up = n } }, n);
-                case "Document.Selection": return Coll("Objects", n.List, n);
+                case "Document.Selection": return a.Length > 0 ? ItemOf(n, a[0]) : Coll("Objects", n.List, n);
                 case "Document.Select": n.List = ((Node)a[0]).List != null ? ((Node)a[0]).List : new List<object> { a[0] }; return null;
                 case "Document.Range": return Coll("Range", n.E.Descendants("Paragraph").Where(p => ((string[])a[1]).Contains(Attr(p, "style"))).Select(p => Child("Range", p, n)), n);
                 case "Document.Save":
