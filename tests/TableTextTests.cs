@@ -66,7 +66,7 @@ namespace CC2018.Tests
         }
 
         [Fact]
-        public void WidestColumnIsHeldToAjsPowTimesTheNarrowest()
+        public void WidthRuleHoldsAjsPowAndColMinWidth()
         {
             StandInDocument.Open("<Story><Table columns=\"2\" rows=\"1\" widths=\"50,50\"><Cell name=\"0:0\">あ</Cell><Cell name=\"1:0\">ああああああああああああああああああああ</Cell></Table></Story><Selection kind=\"Table\" table=\"1\"/>");
             InddLib.tableWidth = 0;
@@ -74,6 +74,15 @@ namespace CC2018.Tests
             InddLib.ajstColWidths();
             double[] w = Widths(FirstTable());
             Assert.Equal(6, w[1] / w[0], 6);
+
+            // 文字数 1:4 で幅 50 なら 10 と 40。最小幅 15 は狭い列を 1.5 文字分に広げる
+            StandInDocument.Open("<Story><Table columns=\"2\" rows=\"1\" widths=\"25,25\"><Cell name=\"0:0\">あ</Cell><Cell name=\"1:0\">ああああ</Cell></Table></Story><Selection kind=\"Table\" table=\"1\"/>");
+            InddLib.colMinWidth = 15;
+            InddLib.ajstColWidths();
+            InddLib.colMinWidth = 5;
+            w = Widths(FirstTable());
+            Assert.Equal(50 * 1.5 / 5.5, w[0], 6);
+            Assert.Equal(50 * 4 / 5.5, w[1], 6);
         }
 
         [Fact]
@@ -101,6 +110,46 @@ namespace CC2018.Tests
             Assert.Equal("x\"y", ((InDesign.Cell)t.Cells["1:1"]).Paragraphs.Item(1).Contents);
             Assert.Equal(100, Widths(t).Sum(), 6);
             Assert.Equal(0.2, (double)t.TopBorderStrokeWeight, 6);
+        }
+
+        // Excel のコピー: A1:B1 を横に結合、A2:A3 を縦に結合、A4 は空で B4:C4 を横に結合 (ss:Index で位置を示す)
+        static void CopyFromExcel()
+        {
+            const string xml = "<?xml version=\"1.0\"?><Workbook xmlns=\"urn:schemas-microsoft-com:office:spreadsheet\"><Worksheet ss:Name=\"Sheet1\">" +
+                "<Table ss:ExpandedColumnCount=\"3\" ss:ExpandedRowCount=\"4\"><Column ss:Width=\"54\"/>\r\n" +
+                "<Row><Cell ss:MergeAcross=\"1\"><Data ss:Type=\"String\">見出し</Data></Cell><Cell><Data ss:Type=\"String\">c</Data></Cell></Row>\r\n" +
+                "<Row><Cell ss:MergeDown=\"1\"><Data ss:Type=\"String\">縦</Data></Cell><Cell><Data ss:Type=\"Number\">2</Data></Cell><Cell><Data ss:Type=\"Number\">3</Data></Cell></Row>\r\n" +
+                "<Row><Cell ss:Index=\"2\"><Data ss:Type=\"Number\">5</Data></Cell><Cell><Data ss:Type=\"Number\">6</Data></Cell></Row>\r\n" +
+                "<Row><Cell ss:Index=\"2\" ss:MergeAcross=\"1\"><Data ss:Type=\"String\">右</Data></Cell></Row>\r\n</Table></Worksheet></Workbook>";
+            DataObject data = new DataObject();
+            data.SetData(DataFormats.UnicodeText, "見出し\t\tc\r\n縦\t2\t3\r\n\t5\t6\r\n\t右\t\r\n");
+            data.SetData("XML Spreadsheet", new System.IO.MemoryStream(System.Text.Encoding.UTF8.GetBytes(xml)));
+            Clipboard.SetDataObject(data, true);
+        }
+
+        [Fact]
+        public void ExcelMergesAreMergedInTheNewTable()
+        {
+            StandInDocument.Open("<Story width=\"90\"/><Selection kind=\"InsertionPoint\" story=\"1\"/>");
+            CopyFromExcel();
+            InddLib.createTableFromClipboard();
+            Assert.Equal("1:0", TblData.tableMarge["0:0"]);
+            Assert.Equal("0:2", TblData.tableMarge["0:1"]);
+            Assert.Equal("2:3", TblData.tableMarge["1:3"]);
+            InDesign.Table t = FirstTable();
+            Assert.Equal(2, ((InDesign.Cell)t.Cells["0:0"]).ColumnSpan);
+            Assert.Equal(2, ((InDesign.Cell)t.Cells["0:1"]).RowSpan);
+            Assert.Equal(2, ((InDesign.Cell)t.Cells["1:3"]).ColumnSpan);
+            Assert.Equal("右", ((InDesign.Cell)t.Cells["1:3"]).Paragraphs.Item(1).Contents);
+            Assert.Equal("6", ((InDesign.Cell)t.Cells["2:2"]).Paragraphs.Item(1).Contents);
+
+            // 列回り (右の列から) では結合の位置も左右が逆になる
+            TblData.columncv = true;
+            TblData.getClipboardData('\t');
+            TblData.columncv = false;
+            Assert.Equal("1:0", TblData.tableMarge["2:0"]);
+            Assert.Equal("2:2", TblData.tableMarge["2:1"]);
+            Assert.Equal("0:3", TblData.tableMarge["1:3"]);
         }
 
         [Fact]

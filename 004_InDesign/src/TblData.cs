@@ -302,12 +302,12 @@ namespace 表内テキスト差替
 							else if (token2.ToString().StartsWith("<Cell"))
 							{
 								int wyy = sposy;
-								m = Regex.Match(token2.ToString(), "ss:Index==\\\"([0-9]+)\\\"");
+								m = Regex.Match(token2.ToString(), "ss:Index=\\\"([0-9]+)\\\"");
 
 								int wxx;
 								if (m.Success)
 								{
-									wxx = System.Convert.ToInt32(m.Groups[1].Value);
+									sposx = wxx = System.Convert.ToInt32(m.Groups[1].Value);
 								}
 								else
 								{
@@ -343,9 +343,9 @@ namespace 表内テキスト差替
 									if (columncv)
 									{
 										if( xycv) {
-											tableMarge[(colspan-(sposy-1)).ToString() + ":" + sposx.ToString()] = (colspan - wyy + 1).ToString() + ":" + wxx.ToString();
+											tableMarge[(colspan-sposy).ToString() + ":" + (sposx-1).ToString()] = (colspan - wyy).ToString() + ":" + (wxx-1).ToString();
 										} else {
-											tableMarge[(colspan-(sposx-1)).ToString() + ":" + sposy.ToString()] = (colspan - wxx + 1).ToString() + ":" + wyy.ToString();
+											tableMarge[(colspan-sposx).ToString() + ":" + (sposy-1).ToString()] = (colspan - wxx).ToString() + ":" + (wyy-1).ToString();
 										}
 										for (int yy = sposy; yy <= wyy; yy++)
 										{
@@ -359,11 +359,11 @@ namespace 表内テキスト差替
 									{
 										if (xycv)
 										{
-											tableMarge[sposy.ToString() + ":" + sposx.ToString()] = wyy.ToString() + ":" + wxx.ToString();
+											tableMarge[(sposy-1).ToString() + ":" + (sposx-1).ToString()] = (wyy-1).ToString() + ":" + (wxx-1).ToString();
 										}
 										else
 										{
-											tableMarge[sposx.ToString() + ":" + sposy.ToString()] = wxx.ToString() + ":" + wyy.ToString();
+											tableMarge[(sposx-1).ToString() + ":" + (sposy-1).ToString()] = (wxx-1).ToString() + ":" + (wyy-1).ToString();
 										}
 										for (int yy = sposy; yy <= wyy; yy++)
 										{

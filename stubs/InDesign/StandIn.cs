@@ -489,7 +489,7 @@ namespace InDesignStandIn
 
         static Node Range(Node from, Node to)
         {
-            return new Node("Cell") { E = from.E, C0 = from.C0, R0 = from.R0, C1 = to.C1, R1 = to.R1, Up = from.Up };
+            return new Node("Cell") { E = from.E, C0 = Math.Min(from.C0, to.C0), R0 = Math.Min(from.R0, to.R0), C1 = Math.Max(from.C1, to.C1), R1 = Math.Max(from.R1, to.R1), Up = from.Up };
         }
 
         static void Merge(Node n, Node with)
