@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using picPlace;
@@ -38,6 +39,57 @@ namespace CC2018.Tests
             return sb.ToString();
         }
 
+        static byte[] Deflate(byte[] data)
+        {
+            MemoryStream ms = new MemoryStream();
+            using (var z = new ICSharpCode.SharpZipLib.Zip.Compression.Streams.DeflaterOutputStream(ms)) z.Write(data, 0, data.Length);
+            return ms.ToArray();
+        }
+
+        // xref ストリーム (Flate、PNG Up predictor あり/なし) の PDF。ページツリーはオブジェクトストリームの中
+        static byte[] XrefStreamPdf(int pages, bool predictor)
+        {
+            MemoryStream pdf = new MemoryStream();
+            Action<string> text = t => { byte[] b = Encoding.ASCII.GetBytes(t); pdf.Write(b, 0, b.Length); };
+            Action<string, byte[]> stream = (dict, data) =>
+            {
+                byte[] z = Deflate(data);
+                text(dict + " /Filter /FlateDecode /Length " + z.Length + " >>\nstream\n");
+                pdf.Write(z, 0, z.Length);
+                text("\nendstream\nendobj\n");
+            };
+            text("%PDF-1.5\n");
+            long catalog = pdf.Length;
+            text("1 0 obj\n<< /Type /Catalog /Pages 3 0 R >>\nendobj\n");
+            string kids = "";
+            for (int i = 0; i < pages; i++) kids += (4 + i) + " 0 R ";
+            string header = "3 0 ", objects = "<< /Type /Pages /Kids [" + kids + "] /Count " + pages + " >>";
+            for (int i = 0; i < pages; i++)
+            {
+                header += (4 + i) + " " + objects.Length + " ";
+                objects += "<< /Type /Page /Parent 3 0 R >>";
+            }
+            long objstm = pdf.Length;
+            stream("2 0 obj\n<< /Type /ObjStm /N " + (pages + 1) + " /First " + header.Length, Encoding.ASCII.GetBytes(header + objects));
+            long xref = pdf.Length;
+            int size = 5 + pages;
+            var rows = new System.Collections.Generic.List<int[]> { new[] { 0, 0, 255 }, new[] { 1, (int)catalog, 0 }, new[] { 1, (int)objstm, 0 } };
+            for (int i = 0; i <= pages; i++) rows.Add(new[] { 2, 2, i });
+            rows.Add(new[] { 1, (int)xref, 0 });
+            MemoryStream table = new MemoryStream();
+            byte[] prev = new byte[4];
+            foreach (int[] row in rows)
+            {
+                byte[] cur = { (byte)row[0], (byte)(row[1] >> 8), (byte)row[1], (byte)row[2] };
+                if (predictor) table.WriteByte(2);
+                for (int j = 0; j < 4; j++) table.WriteByte(predictor ? (byte)(cur[j] - prev[j]) : cur[j]);
+                prev = cur;
+            }
+            stream((size - 1) + " 0 obj\n<< /Type /XRef /Size " + size + " /W [1 2 1] /Root 1 0 R" + (predictor ? " /DecodeParms << /Columns 4 /Predictor 12 >>" : ""), table.ToArray());
+            text("startxref\n" + xref + "\n%%EOF\n");
+            return pdf.ToArray();
+        }
+
         [Fact]
         public void PdfPageCountAndNoPdf()
         {
@@ -50,17 +102,86 @@ namespace CC2018.Tests
         }
 
         [Fact]
+        public void XrefStreamPdfPageCount()
+        {
+            Form1 form = new Form1();
+            Assert.Equal(7, pdfinfo.getPdfTotalPage(Temp(XrefStreamPdf(7, true), ".pdf")));
+            Assert.Equal(2, pdfinfo.getPdfTotalPage(Temp(XrefStreamPdf(2, false), ".pdf")));
+            form.Dispose();
+        }
+
+        static readonly byte[] Sof20x10 = {
+            0xFF, 0xC0, 0x00, 0x11, 0x08, 0x00, 0x0A, 0x00, 0x14, 0x03, 0x01, 0x11, 0x00, 0x02, 0x11, 0x00, 0x03, 0x11, 0x00,
+            0xFF, 0xD9 };
+
+        // TIFF (II または MM): IFD0 に DateTime と Exif IFD、Exif IFD に DateTimeOriginal
+        static byte[] Tiff(bool motorola)
+        {
+            MemoryStream ms = new MemoryStream();
+            Action<int, int> put = (v, n) => { for (int i = 0; i < n; i++) ms.WriteByte((byte)(v >> 8 * (motorola ? n - 1 - i : i))); };
+            Action<string> text = t => ms.Write(Encoding.ASCII.GetBytes(t), 0, t.Length);
+            text(motorola ? "MM" : "II");
+            put(42, 2); put(8, 4);
+            put(2, 2); put(0x0132, 2); put(2, 2); put(20, 4); put(38, 4); put(0x8769, 2); put(4, 2); put(1, 4); put(58, 4); put(0, 4);
+            text("2021:02:03 04:05:06\0");
+            put(1, 2); put(0x9003, 2); put(2, 2); put(20, 4); put(76, 4); put(0, 4);
+            text("2020:01:02 03:04:05\0");
+            return ms.ToArray();
+        }
+
+        [Fact]
+        public void ExifDatesOfTiffAndJpegInBothByteOrders()
+        {
+            foreach (bool motorola in new[] { false, true })
+            {
+                byte[] tiff = Tiff(motorola);
+                byte[] jpg = new byte[] { 0xFF, 0xD8, 0xFF, 0xE1, 0, (byte)(8 + tiff.Length) }.Concat(Encoding.ASCII.GetBytes("Exif\0\0")).Concat(tiff).Concat(Sof20x10).ToArray();
+                foreach (string file in new[] { Temp(tiff, ".tif"), Temp(jpg, ".jpg") })
+                {
+                    string[] st = new string[5];
+                    ImageInfo.getImgFileInfo(file, ref st);
+                    Assert.Equal("2020:01:02 03:04:05", st[0]);
+                    Assert.Equal("2021:02:03 04:05:06", st[1]);
+                }
+            }
+        }
+
+        [Fact]
+        public void PsdSizeAndResolution()
+        {
+            // 3 チャンネル 高さ 10 幅 20、カラーモードデータなし、8BIM 0x03ED (300 ppi)、レイヤーなし
+            byte[] psd = Encoding.ASCII.GetBytes("8BPS").Concat(new byte[] { 0, 1, 0, 0, 0, 0, 0, 0, 0, 3, 0, 0, 0, 10, 0, 0, 0, 20, 0, 8, 0, 3, 0, 0, 0, 0, 0, 0, 0, 28 })
+                .Concat(Encoding.ASCII.GetBytes("8BIM")).Concat(new byte[] { 3, 0xED, 0, 0, 0, 0, 0, 16, 1, 44, 0, 0, 0, 1, 0, 1, 1, 44, 0, 0, 0, 1, 0, 1 }).Concat(new byte[12]).ToArray();
+            string[] st = new string[5];
+            ImageInfo.getImgFileInfo(Temp(psd, ".psd"), ref st);
+            Assert.Equal("20 x 10", st[2]);
+            Assert.Equal("300", st[3]);
+        }
+
+        [Fact]
+        public void EpsColoursAndResolution()
+        {
+            string[] st = new string[5];
+            ImageInfo.getImgFileInfo(Temp(Encoding.ASCII.GetBytes("%!PS-Adobe-3.0 EPSF-3.0\n%%BoundingBox: 0 0 72 36\n%%DocumentProcessColors: Cyan Black\n%%DocumentCustomColors: (DIC 2)\n%%EndComments\n"), ".eps"), ref st);
+            Assert.Equal("Cyan Black (DIC 2)", st[4]);
+            Assert.Null(st[3]);
+            st = new string[5];
+            ImageInfo.getImgFileInfo(Temp(Encoding.ASCII.GetBytes("%!PS-Adobe-3.0 EPSF-3.0\n%%HiResBoundingBox: 0 0 72 36\n%ImageData: 300 150 8 4 0 300 1 \"beginimage\"\n"), ".eps"), ref st);
+            Assert.Equal("CMYK", st[4]);
+            Assert.Equal("300", st[3]);
+        }
+
+        [Fact]
         public void JpegSizeResolutionAndColour()
         {
-            // SOI, APP0 JFIF 72dpi, APP14 Adobe (CMYK), SOF0 20x10, EOI
+            // SOI, APP0 JFIF 72dpi, APP14 Adobe (CMYK), (SOF0 20x10, EOI)
             byte[] jpg = {
                 0xFF, 0xD8,
                 0xFF, 0xE0, 0x00, 0x10, 0x4A, 0x46, 0x49, 0x46, 0x00, 0x01, 0x01, 0x01, 0x00, 0x48, 0x00, 0x48, 0x00, 0x00,
                 0xFF, 0xEE, 0x00, 0x0E, 0x41, 0x64, 0x6F, 0x62, 0x65, 0x00, 0x64, 0x00, 0x00, 0x00, 0x00, 0x02,
-                0xFF, 0xC0, 0x00, 0x11, 0x08, 0x00, 0x0A, 0x00, 0x14, 0x03, 0x01, 0x11, 0x00, 0x02, 0x11, 0x00, 0x03, 0x11, 0x00,
-                0xFF, 0xD9 };
+            };
             string[] st = new string[5];
-            ImageInfo.getImgFileInfo(Temp(jpg, ".jpg"), ref st);
+            ImageInfo.getImgFileInfo(Temp(jpg.Concat(Sof20x10).ToArray(), ".jpg"), ref st);
             Assert.Contains("20", st[2]);
             Assert.Contains("10", st[2]);
             Assert.Contains("72", st[3]);

@@ -330,6 +330,13 @@ namespace picPlace
 					string ts = System.Text.Encoding.ASCII.GetString(bdata);
 					if(ts.IndexOf("%!PS-Adobe-3.0 EPSF-3.0") >= 0)
 					{
+						//EPS: 色と解像度 (getPSVer)
+						getPSVer(filePath);
+						st[4] = psInfo_color;
+						if(psInfo_ppix != 0)
+						{
+							st[3] = (psInfo_ppix == psInfo_ppiy) ? psInfo_ppix.ToString() : psInfo_ppix.ToString() + " x " + psInfo_ppiy.ToString();
+						}
 						fs.Seek(0 , SeekOrigin.Begin);
 						sr = new StreamReader(fs);
 						int i = 0;
@@ -696,6 +703,7 @@ namespace picPlace
 			}
 			psInfo_sizex = ws;
 			psInfo_sizey = hs;
+			psInfo_color = stemp;
 
 
 		}
@@ -882,6 +890,7 @@ namespace picPlace
 		private static double psInfo_ppiy = 0;
 		private static double psInfo_sizex = 0;
 		private static double psInfo_sizey = 0;
+		private static string psInfo_color = "";
 		private static double gnumcvRD = 0;
 		private static double gnumcvRDR = 0;
 		private static string gnumcvRS = "";
