@@ -275,6 +275,7 @@ namespace InDesignStandIn
                 case "Page.AllPageItems":
                 case "Group.AllPageItems": return Coll("Objects", AllItems(n), n);
                 case "Story.Tables": return Coll("Tables", n.E.Elements("Table").Select(e => Child("Table", e, n)), n);
+                case "Cell.Tables": // InDesign はセルの中に入れ子の表を作る。スタンドインはそのセルの表のストーリーに足す
                 case "InsertionPoint.Tables": return Call(StoryOf(n), "Tables", a);
                 case "Range.AppliedParagraphStyle": return new Node("ParagraphStyle") { E = new XElement("ParagraphStyle", new XAttribute("name", Attr(n.E, "style"))), Up = n };
                 case "Range.Content": if (set) n.E.Value = a[0].ToString(); return n.E.Value;
