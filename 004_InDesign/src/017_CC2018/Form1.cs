@@ -158,11 +158,17 @@ namespace CC2018
             label1.Text = found.Count + " 件: " + string.Join(", ", sf.lableName.ToArray());
         }
 
+        // [現在のフォルダー]/[exe 名]/input のテンプレートを開く
+        private static TextReplacesWithTable openTemplate()
+        {
+            string name = Assembly.GetExecutingAssembly().GetName().Name;
+            return new TextReplacesWithTable(CommSample.GetInputPath(name), CommSample.GetOutputPath(name));
+        }
+
         // テンプレートの最初の表を CSV へ
         private void button10_Click(object sender, EventArgs e)
         {
-            string name = Assembly.GetExecutingAssembly().GetName().Name;
-            textReplaces = new TextReplacesWithTable(CommSample.GetInputPath(name), CommSample.GetOutputPath(name));
+            textReplaces = openTemplate();
             textReplaces.ExportTextToCSV();
         }
 
@@ -171,8 +177,7 @@ namespace CC2018
         {
             if (textReplaces == null)
             {
-                string name = Assembly.GetExecutingAssembly().GetName().Name;
-                textReplaces = new TextReplacesWithTable(CommSample.GetInputPath(name), CommSample.GetOutputPath(name));
+                textReplaces = openTemplate();
             }
             textReplaces.ReplaceTextToTableAndResave();
         }
