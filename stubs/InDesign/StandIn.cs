@@ -48,7 +48,7 @@ namespace InDesignStandIn
         public object Documents { get { return null; } }
         public object ActiveDocument { get { return null; } }
         public object Count { get { return null; } }
-        public object this[object Index] { get { return null; } }
+        public new object this[object Index] { get { return null; } }
         public object FirstItem() { return null; }
         public object LastItem() { return null; }
         public object Open(object From, object ShowingWindow, object OpenOption) { return null; }
@@ -356,7 +356,7 @@ namespace InDesignStandIn
         {
             if (index is string)
             {
-                return n.List.Cast<Node>().FirstOrDefault(x => (string)Call(x, x.Kind == "Cell" ? "Name" : "get_Name", new object[0]) == (string)index);
+                return n.List.Cast<Node>().FirstOrDefault(x => (string)Call(x, "Name", new object[0]) == (string)index);
             }
             return n.List[Convert.ToInt32(index) - 1];
         }
@@ -423,7 +423,8 @@ namespace InDesignStandIn
                 case "Cell":
                     return new List<object> { Range(CellAt(table, Attr(s, "from")), CellAt(table, Attr(s, "to"))) };
                 case "Text":
-                    return new List<object> { new Node("Text") { E = CellE(table.E, CellAt(table, Attr(s, "cell")).C0, CellAt(table, Attr(s, "cell")).R0), Up = CellAt(table, Attr(s, "cell")) } };
+                    Node cell = CellAt(table, Attr(s, "cell"));
+                    return new List<object> { new Node("Text") { E = CellE(table.E, cell.C0, cell.R0), Up = cell } };
                 case "InsertionPoint":
                     return new List<object> { new Node("InsertionPoint") { Up = table != null ? CellAt(table, Attr(s, "cell")) : story } };
                 case "Table":
