@@ -11,8 +11,7 @@ namespace CC2018.Tests
         public void DocumentInfoGivesPageCountOfAnInDesignFile()
         {
             StandInDocument.Open("");
-            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".indd");
-            File.WriteAllText(file, "<Document><Page/><Page/><Page/></Document>");
+            string file = StandInDocument.Temp(System.Text.Encoding.UTF8.GetBytes("<Document><Page/><Page/><Page/></Document>"), ".indd");
             Assert.Equal(3, ID.getDocumentInfo(file)[1]);
             // 開いた文書は保存せずに閉じられる
             Assert.Equal(1, ID.getCount(ID.getIdObj(), "Documents"));

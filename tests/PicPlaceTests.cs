@@ -5,18 +5,12 @@ using System.Text;
 using System.Windows.Forms;
 using picPlace;
 using Xunit;
+using static CC2018.Tests.StandInDocument;
 
 namespace CC2018.Tests
 {
     public class PicPlaceTests
     {
-        static string Temp(byte[] data, string ext)
-        {
-            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ext);
-            File.WriteAllBytes(path, data);
-            return path;
-        }
-
         static string ClassicPdf(int pages)
         {
             StringBuilder sb = new StringBuilder("%PDF-1.4\n");
@@ -194,8 +188,7 @@ namespace CC2018.Tests
             StandInDocument.Open("");
             Form1 form = new Form1();
             form.Show();
-            string indd = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".indd");
-            File.WriteAllText(indd, "<Document><Page/><Page/></Document>");
+            string indd = Temp(Encoding.UTF8.GetBytes("<Document><Page/><Page/></Document>"), ".indd");
             form.addFiles(new[] { Temp(Encoding.ASCII.GetBytes(ClassicPdf(12)), ".pdf"), indd });
             ListView list = (ListView)form.Controls["listView1"];
             var click = form.GetType().GetMethod("listView1_ColumnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
