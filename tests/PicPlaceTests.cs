@@ -180,6 +180,9 @@ namespace CC2018.Tests
             Assert.Contains("10", st[2]);
             Assert.Contains("72", st[3]);
             Assert.Equal("CMYK", st[4]);
+            // SOF の無いまま終わるファイルでも返る
+            string cut = Temp(jpg, ".jpg");
+            Assert.True(System.Threading.Tasks.Task.Run(() => ImageInfo.getImgFileInfo(cut, ref st)).Wait(5000));
         }
 
         [Fact]

@@ -41,7 +41,7 @@ namespace picPlace
 					while(rp)
 					{
 						r = fs.Read(ebuf , 0 , ebuf.Length);
-						if(ebuf[0] == 255)
+						if(r == ebuf.Length && ebuf[0] == 255)
 						{
 							ls = ((ebuf[2] << 8) + ebuf[3] - 2);
 							if(ebuf[1] == 238)
