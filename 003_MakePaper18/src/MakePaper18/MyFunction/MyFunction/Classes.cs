@@ -52,6 +52,9 @@ namespace picPlace
 				fj.textFile = fk.textFile;
 				fj.fstMst = fk.fstMst;
 				fj.sndMst = fk.sndMst;
+				fj.brkMst = fk.brkMst;
+				fj.placeCnd = fk.placeCnd;
+				fj.frameName = fk.frameName;
 			}
 		}
 
