@@ -233,7 +233,7 @@ namespace CC2018.Tests
             object page = IDLib.ID.getItem(IDLib.ID.getProp(doc, "Pages"), 1);
             idSearchFrame sf = new idSearchFrame(IDLib.ID.getIdObj());
             sf.useGroupLabel = true;
-            Assert.NotEmpty(sf.searchRectanglesR(page, "^g-"));
+            Assert.Single(sf.searchRectanglesR(page, "^g-"));
             Assert.All(sf.lableName, l => Assert.Equal("g-b", l));
             Assert.Equal("a", IDLib.ID.getProp(sf.searchRectangle(page, "a"), "Label"));
             object master = sf.searchTextFrame(page, "m");

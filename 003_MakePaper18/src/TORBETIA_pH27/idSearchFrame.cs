@@ -277,7 +277,7 @@ namespace picPlace
 
                         }
                         string myType = Information.TypeName(pageItems).ToLower();
-                        if (myType == "group")
+                        if (myType == "group" && masterFlg)
                         {
                             Object groupItems = pageItems.GetType().InvokeMember("AllPageItems", System.Reflection.BindingFlags.GetProperty, null, pageItems, null);
                             oOBJ = INDDpageitemSearch(masterFlg, oPage, groupItems, label, frmType, frmType2, frmType3, every,regexFlg, oOBJ);
