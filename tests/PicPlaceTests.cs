@@ -40,8 +40,9 @@ namespace CC2018.Tests
             return ms.ToArray();
         }
 
-        // xref ストリーム (Flate、PNG Up predictor あり/なし) の PDF。ページツリーはオブジェクトストリームの中
-        static byte[] XrefStreamPdf(int pages, bool predictor)
+        // xref ストリーム (Flate、PNG Up predictor あり/なし) の PDF。ページツリーはオブジェクトストリームの中。
+        // direct ならページツリーはファイルに直にあり、xref の最後の行 (/Index [0 2 3 1]、オブジェクト 2 は無い)
+        static byte[] XrefStreamPdf(int pages, bool predictor, bool direct = false)
         {
             MemoryStream pdf = new MemoryStream();
             Action<string> text = t => { byte[] b = Encoding.ASCII.GetBytes(t); pdf.Write(b, 0, b.Length); };
@@ -58,18 +59,20 @@ namespace CC2018.Tests
             string kids = "";
             for (int i = 0; i < pages; i++) kids += (4 + i) + " 0 R ";
             string header = "3 0 ", objects = "<< /Type /Pages /Kids [" + kids + "] /Count " + pages + " >>";
+            long objstm = pdf.Length;
+            if (direct) text("3 0 obj\n" + objects + "\nendobj\n");
             for (int i = 0; i < pages; i++)
             {
                 header += (4 + i) + " " + objects.Length + " ";
                 objects += "<< /Type /Page /Parent 3 0 R >>";
             }
-            long objstm = pdf.Length;
-            stream("2 0 obj\n<< /Type /ObjStm /N " + (pages + 1) + " /First " + header.Length, Encoding.ASCII.GetBytes(header + objects));
+            if (!direct) stream("2 0 obj\n<< /Type /ObjStm /N " + (pages + 1) + " /First " + header.Length, Encoding.ASCII.GetBytes(header + objects));
             long xref = pdf.Length;
             int size = 5 + pages;
             var rows = new System.Collections.Generic.List<int[]> { new[] { 0, 0, 255 }, new[] { 1, (int)catalog, 0 }, new[] { 1, (int)objstm, 0 } };
             for (int i = 0; i <= pages; i++) rows.Add(new[] { 2, 2, i });
             rows.Add(new[] { 1, (int)xref, 0 });
+            if (direct) rows.RemoveRange(3, rows.Count - 3);
             MemoryStream table = new MemoryStream();
             byte[] prev = new byte[4];
             foreach (int[] row in rows)
@@ -79,7 +82,7 @@ namespace CC2018.Tests
                 for (int j = 0; j < 4; j++) table.WriteByte(predictor ? (byte)(cur[j] - prev[j]) : cur[j]);
                 prev = cur;
             }
-            stream((size - 1) + " 0 obj\n<< /Type /XRef /Size " + size + " /W [1 2 1] /Root 1 0 R" + (predictor ? " /DecodeParms << /Columns 4 /Predictor 12 >>" : ""), table.ToArray());
+            stream((size - 1) + " 0 obj\n<< /Type /XRef /Size " + size + " /W [1 2 1] /Root 1 0 R" + (direct ? " /Index [0 2 3 1]" : "") + (predictor ? " /DecodeParms << /Columns 4 /Predictor 12 >>" : ""), table.ToArray());
             text("startxref\n" + xref + "\n%%EOF\n");
             return pdf.ToArray();
         }
@@ -101,6 +104,7 @@ namespace CC2018.Tests
             Form1 form = new Form1();
             Assert.Equal(7, pdfinfo.getPdfTotalPage(Temp(XrefStreamPdf(7, true), ".pdf")));
             Assert.Equal(2, pdfinfo.getPdfTotalPage(Temp(XrefStreamPdf(2, false), ".pdf")));
+            Assert.Equal(4, pdfinfo.getPdfTotalPage(Temp(XrefStreamPdf(4, true, true), ".pdf")));
             form.Dispose();
         }
 

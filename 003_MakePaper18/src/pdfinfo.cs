@@ -213,6 +213,10 @@ namespace picPlace
                           // オブジェクト番号を取得する
                           iFirstObj = Convert.ToInt32(m2.Groups[1].Value);
                           iSize = Convert.ToInt32(m2.Groups[2].Value);
+                          if (ObjList.Count > 0)
+                          {
+                            ObjList[ObjList.Count - 1] = iFirstObj;
+                          }
                           for (i = 1; i <= iSize; i++)
                           {
                             ObjList.Add(iFirstObj + i);
@@ -259,7 +263,7 @@ namespace picPlace
                         bt2[j] = buffer[pos2 + j];
                       }
                       int ij = i0;
-                      for (int ii = 1; ii < iSize - 1; ii++)
+                      for (int ii = 1; ii < iSize; ii++)
                       {
                         for (int j = 0; j < iw0; j++)
                         {
@@ -309,7 +313,7 @@ namespace picPlace
                         bt2[j] = buffer[pos2 + j];
                       }
                       int ij = i0;
-                      for (int ii = 1; ii < iSize - 1; ii++)
+                      for (int ii = 1; ii < iSize; ii++)
                       {
                         for (int j = 0; j < iw0; j++)
                         {
@@ -512,6 +516,14 @@ namespace picPlace
                     }
                   }
                 }
+                else
+                {
+                  m1 = Regex.Match(strGot, @"\/Count[^0-9]*([0-9]+)");
+                  if (m1.Success)
+                  {
+                    totalPage = Convert.ToInt32(m1.Groups[1].Value);
+                  }
+                }
               }
               else
               {
@@ -594,6 +606,7 @@ namespace picPlace
                 if (Regex.IsMatch(xr, @"\/Encrypt *[0-9]+[^0-9]*[0-9]+[^0-9]*R"))
                 {
                   m1 = Regex.Match(xr, @"\/Encrypt *([0-9]+)[^0-9]*([0-9]+)[^0-9]*R");
+                  passwordFlg = true;
                   int x = Convert.ToInt32(m1.Groups[1].Value);
                 }
                 m1 = Regex.Match(xr, @"\/Prev *([0-9]+)");
