@@ -32,10 +32,10 @@ namespace CC2018.Tests
         }
 
         [Fact]
-        public void ChangeText4MatchesTheLeftPageStyleOnly()
+        public void ChangeText4AddsTheLeftPageNote()
         {
             string[] texts = RunChangeText("ChangeText4");
-            Assert.Equal("表1", texts[0]);
+            Assert.EndsWith("（左ページに出力されます） 】", texts[0]);
             Assert.StartsWith("【 ", texts[1]);
         }
 

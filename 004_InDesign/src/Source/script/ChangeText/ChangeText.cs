@@ -77,7 +77,7 @@ namespace ChangeText {
         foreach (InDesign.Range aRange in range)
         {
             if(_scriptArgs.PluginName == "ChangeText4"){
-                point1_style_name = aRange.AppliedParagraphStyle.Name + "@左";
+                point1_style_name = aRange.AppliedParagraphStyle.Name;
                 point1_output = point1_text + "（左ページに出力されます）";
             }
             else{
