@@ -38,7 +38,7 @@ namespace CC2018.Tests
             form.checkBox4.Checked = true;
             form.checkBox12.Checked = true;
             InddLib.getTableText(",", false);
-            Assert.Equal("\"りんご\",\"品名\"\r\n\"12\",\"数量\"\r\n\"\\\"ふじ\\\"\",\"備考\"\r\n", Clipboard.GetText());
+            Assert.Equal("\"りんご\",\"品名\"\r\n\"12\",\"数量\"\r\n\"\"\"ふじ\"\"\",\"備考\"\r\n", Clipboard.GetText());
             form.Dispose();
         }
 
@@ -79,10 +79,15 @@ namespace CC2018.Tests
             StandInDocument.Open("<Story><Table columns=\"2\" rows=\"1\" widths=\"25,25\"><Cell name=\"0:0\">あ</Cell><Cell name=\"1:0\">ああああ</Cell></Table></Story><Selection kind=\"Table\" table=\"1\"/>");
             InddLib.colMinWidth = 15;
             InddLib.ajstColWidths();
-            InddLib.colMinWidth = 5;
             w = Widths(FirstTable());
             Assert.Equal(50 * 1.5 / 5.5, w[0], 6);
             Assert.Equal(50 * 4 / 5.5, w[1], 6);
+
+            // 同じ文字数の列が最小幅に届かなくても等分のまま
+            StandInDocument.Open("<Story><Table columns=\"2\" rows=\"1\" widths=\"10,10\"><Cell name=\"0:0\">あ</Cell><Cell name=\"1:0\">い</Cell></Table></Story><Selection kind=\"Table\" table=\"1\"/>");
+            InddLib.ajstColWidths();
+            InddLib.colMinWidth = 5;
+            Assert.Equal(new double[] { 10, 10 }, Widths(FirstTable()));
         }
 
         [Fact]
@@ -110,6 +115,13 @@ namespace CC2018.Tests
             Assert.Equal("x\"y", ((InDesign.Cell)t.Cells["1:1"]).Paragraphs.Item(1).Contents);
             Assert.Equal(100, Widths(t).Sum(), 6);
             Assert.Equal(0.2, (double)t.TopBorderStrokeWeight, 6);
+
+            StandInDocument.Open("<Story width=\"100\"/><Selection kind=\"InsertionPoint\" story=\"1\"/>");
+            Clipboard.SetText("あ\tい\r\n");
+            InddLib.colMinWidth = 60;
+            InddLib.createTableFromClipboard();
+            InddLib.colMinWidth = 5;
+            Assert.Equal(new double[] { 50, 50 }, Widths(FirstTable()));
         }
 
         // Excel のコピー: A1:B1 を横に結合、A2:A3 を縦に結合、A4 は空で B4:C4 を横に結合 (ss:Index で位置を示す)

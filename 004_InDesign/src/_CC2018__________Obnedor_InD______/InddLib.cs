@@ -238,7 +238,7 @@ namespace 表内テキスト差替
             {
               for (int o = rMax; o >= 1; o--)
               {
-                sb1.Append("\"" + t0[o, i].Replace("\"", "\\\"") + "\"");
+                sb1.Append("\"" + t0[o, i].Replace("\"", "\"\"") + "\"");
                 sb1.Append(delChar);
               }
             }
@@ -246,7 +246,7 @@ namespace 表内テキスト差替
             {
               for (int o = 1; o <= rMax; o++)
               {
-                sb1.Append("\"" + t0[o, i].Replace("\"", "\\\"") + "\"");
+                sb1.Append("\"" + t0[o, i].Replace("\"", "\"\"") + "\"");
                 sb1.Append(delChar);
               }
             }
@@ -420,7 +420,7 @@ namespace 表内テキスト差替
         {
           paPow = wxSize / ajsPow - wSize;
         }
-        paPow = paPow / aa;
+        paPow = (aa > 0) ? paPow / aa : 0;
         for (int c = 0; c < colLen; c++)
         {
           dcolx[c] = dcolx[c] + (wxSize - dcolx[c]) * (paPow);
@@ -648,7 +648,7 @@ namespace 表内テキスト差替
           {
             paPow = wxSize / ajsPow - wSize;
           }
-          paPow = paPow / aa;
+          paPow = (aa > 0) ? paPow / aa : 0;
           for (int c = 0; c < colLen; c++)
           {
             dcolx[c] = dcolx[c] + (wxSize - dcolx[c]) * (paPow);
