@@ -16,7 +16,7 @@ namespace InDesign
         [DispId(0x64656C6F)]
         void Delete();
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        [DispId(0x694E4C62)]
+        [DispId(0x696E4C62)]
         void InsertLabel([In, MarshalAs(UnmanagedType.BStr)] string Key, [MarshalAs(UnmanagedType.BStr), In] string Value);
         [return: MarshalAs(UnmanagedType.BStr)]
         [DispId(0x65784C62)]

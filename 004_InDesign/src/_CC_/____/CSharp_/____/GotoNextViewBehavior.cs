@@ -15,7 +15,7 @@ namespace InDesign
         [DispId(0x64656C6F)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void Delete();
-        [DispId(0x694E4C62)]
+        [DispId(0x696E4C62)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         void InsertLabel([MarshalAs(UnmanagedType.BStr), In] string Key, [In, MarshalAs(UnmanagedType.BStr)] string Value);
         [DispId(0x65784C62)]
