@@ -547,7 +547,7 @@ namespace IDLib
             try
             {
                 oObjL = oObj.GetType().InvokeMember("FirstItem", BindingFlags.InvokeMethod,
-                    null, oObj, opts1);
+                    null, oObj, null);
             }
             catch
             {
@@ -562,7 +562,7 @@ namespace IDLib
             try
             {
                 oObjL = oObj.GetType().InvokeMember("LastItem", BindingFlags.InvokeMethod,
-                    null, oObj, opts1);
+                    null, oObj, null);
             }
             catch
             {
