@@ -234,7 +234,7 @@ namespace dblNombre
                         }
 
                         string text5 = Microsoft.VisualBasic.Information.TypeName(obj).ToLower();
-                        if (text5 == "group")
+                        if (text5 == "group" && masterFlg)
                         {
                             object oItems2 = obj.GetType().InvokeMember("AllPageItems", BindingFlags.GetProperty, null, obj, null);
                             oOBJ = INDDpageitemSearch(masterFlg, oPage, oItems2, label, frmType, frmType2, frmType3, every, regexFlg, oOBJ);
