@@ -76,12 +76,11 @@ namespace ChangeText {
         //取得
         foreach (InDesign.Range aRange in range)
         {
+            point1_style_name = aRange.AppliedParagraphStyle.Name;
             if(_scriptArgs.PluginName == "ChangeText4"){
-                point1_style_name = aRange.AppliedParagraphStyle.Name;
                 point1_output = point1_text + "（左ページに出力されます）";
             }
             else{
-               point1_style_name = aRange.AppliedParagraphStyle.Name;
                point1_output = point1_text;
             }
             
