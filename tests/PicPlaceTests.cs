@@ -70,9 +70,11 @@ namespace CC2018.Tests
             long xref = pdf.Length;
             int size = 5 + pages;
             var rows = new System.Collections.Generic.List<int[]> { new[] { 0, 0, 255 }, new[] { 1, (int)catalog, 0 }, new[] { 1, (int)objstm, 0 } };
-            for (int i = 0; i <= pages; i++) rows.Add(new[] { 2, 2, i });
-            rows.Add(new[] { 1, (int)xref, 0 });
-            if (direct) rows.RemoveRange(3, rows.Count - 3);
+            if (!direct)
+            {
+                for (int i = 0; i <= pages; i++) rows.Add(new[] { 2, 2, i });
+                rows.Add(new[] { 1, (int)xref, 0 });
+            }
             MemoryStream table = new MemoryStream();
             byte[] prev = new byte[4];
             foreach (int[] row in rows)
