@@ -415,6 +415,24 @@ namespace picPlace
               {
                 sb.Append(Convert.ToChar(r.BaseStream.ReadByte()));
               }
+              if (xreftype.ContainsKey(rootObjNumber) && xreftype[rootObjNumber] == 2)
+              {
+                // カタログがオブジェクトストリームの中にある場合は展開して探す
+                string strStm = sb.ToString();
+                int iStart = strStm.IndexOf("stream") + 6;
+                iStart += strStm[iStart] == '\r' ? 2 : 1;
+                int iLength = Convert.ToInt32(Regex.Match(strStm, @"Length *([0-9]+)").Groups[1].Value);
+                int iFirst = Convert.ToInt32(Regex.Match(strStm, @"First *([0-9]+)").Groups[1].Value);
+                string r1 = System.Text.Encoding.ASCII.GetString(FlateDecode(strStm.Substring(iStart, iLength).Select(c => (byte)c).ToArray(), true));
+                foreach (Match m2 in Regex.Matches(r1.Substring(0, iFirst), @"([0-9]+)\s+([0-9]+)"))
+                {
+                  if (Convert.ToInt32(m2.Groups[1].Value) == rootObjNumber)
+                  {
+                    sb.Length = 0;
+                    sb.Append(r1.Substring(iFirst + Convert.ToInt32(m2.Groups[2].Value)));
+                  }
+                }
+              }
               m1 = Regex.Match(sb.ToString(), @"\/Pages[^0-9]*([0-9]+) +([0-9]+) +R");
               if (m1.Success)
               {

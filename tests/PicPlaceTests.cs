@@ -42,7 +42,8 @@ namespace CC2018.Tests
 
         // xref ストリーム (Flate、PNG Up predictor あり/なし) の PDF。ページツリーはオブジェクトストリームの中。
         // direct ならページツリーはファイルに直にあり、xref の最後の行 (/Index [0 2 3 1]、オブジェクト 2 は無い)
-        static byte[] XrefStreamPdf(int pages, bool predictor, bool direct = false)
+        // rootInStream ならカタログもオブジェクトストリームの中
+        static byte[] XrefStreamPdf(int pages, bool predictor, bool direct = false, bool rootInStream = false)
         {
             MemoryStream pdf = new MemoryStream();
             Action<string> text = t => { byte[] b = Encoding.ASCII.GetBytes(t); pdf.Write(b, 0, b.Length); };
@@ -55,10 +56,12 @@ namespace CC2018.Tests
             };
             text("%PDF-1.5\n");
             long catalog = pdf.Length;
-            text("1 0 obj\n<< /Type /Catalog /Pages 3 0 R >>\nendobj\n");
+            string catalogObj = "<< /Type /Catalog /Pages 3 0 R >>";
+            if (!rootInStream) text("1 0 obj\n" + catalogObj + "\nendobj\n");
             string kids = "";
             for (int i = 0; i < pages; i++) kids += (4 + i) + " 0 R ";
-            string header = "3 0 ", objects = "<< /Type /Pages /Kids [" + kids + "] /Count " + pages + " >>";
+            string header = rootInStream ? "1 0 3 " + catalogObj.Length + " " : "3 0 ";
+            string objects = (rootInStream ? catalogObj : "") + "<< /Type /Pages /Kids [" + kids + "] /Count " + pages + " >>";
             long objstm = pdf.Length;
             if (direct) text("3 0 obj\n" + objects + "\nendobj\n");
             for (int i = 0; i < pages; i++)
@@ -66,13 +69,13 @@ namespace CC2018.Tests
                 header += (4 + i) + " " + objects.Length + " ";
                 objects += "<< /Type /Page /Parent 3 0 R >>";
             }
-            if (!direct) stream("2 0 obj\n<< /Type /ObjStm /N " + (pages + 1) + " /First " + header.Length, Encoding.ASCII.GetBytes(header + objects));
+            if (!direct) stream("2 0 obj\n<< /Type /ObjStm /N " + (pages + (rootInStream ? 2 : 1)) + " /First " + header.Length, Encoding.ASCII.GetBytes(header + objects));
             long xref = pdf.Length;
             int size = 5 + pages;
-            var rows = new System.Collections.Generic.List<int[]> { new[] { 0, 0, 255 }, new[] { 1, (int)catalog, 0 }, new[] { 1, (int)objstm, 0 } };
+            var rows = new System.Collections.Generic.List<int[]> { new[] { 0, 0, 255 }, rootInStream ? new[] { 2, 2, 0 } : new[] { 1, (int)catalog, 0 }, new[] { 1, (int)objstm, 0 } };
             if (!direct)
             {
-                for (int i = 0; i <= pages; i++) rows.Add(new[] { 2, 2, i });
+                for (int i = 0; i <= pages; i++) rows.Add(new[] { 2, 2, i + (rootInStream ? 1 : 0) });
                 rows.Add(new[] { 1, (int)xref, 0 });
             }
             MemoryStream table = new MemoryStream();
@@ -107,6 +110,7 @@ namespace CC2018.Tests
             Assert.Equal(7, pdfinfo.getPdfTotalPage(Temp(XrefStreamPdf(7, true), ".pdf")));
             Assert.Equal(2, pdfinfo.getPdfTotalPage(Temp(XrefStreamPdf(2, false), ".pdf")));
             Assert.Equal(4, pdfinfo.getPdfTotalPage(Temp(XrefStreamPdf(4, true, true), ".pdf")));
+            Assert.Equal(5, pdfinfo.getPdfTotalPage(Temp(XrefStreamPdf(5, true, false, true), ".pdf")));
             form.Dispose();
         }
 
