@@ -16,7 +16,7 @@ namespace InDesign
 
 		[DispId(1164394829)]
 		[return: MarshalAs(UnmanagedType.Struct)]
-		object GetApplicationAtIndex([In] bool IndexOfApp);
+		object GetApplicationAtIndex([In] int IndexOfApp);
 
 		[DispId(1162035568)]
 		int GetApplicationCount();
